@@ -1,0 +1,10 @@
+namespace QuasaLia.WAModel.Common
+{
+    public enum MoneyType
+    {
+        Freeze,
+        WithDrawal,
+        BackMoney,
+        UsableMoney
+    }
+}
