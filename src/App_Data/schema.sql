@@ -1,0 +1,5 @@
+CREATE TABLE UserMoney (
+    UserID INTEGER NOT NULL,
+    MoneyType INTEGER NOT NULL,
+    Amount DECIMAL(18, 2) NOT NULL
+);
