@@ -31,9 +31,9 @@ public partial class AccountingApplication_UserControls_BackMoney : System.Web.U
     {
         if (!IsPostBack)
         {
-            lblBlockedBalances.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]),MoneyType.Freeze).ToString("0.00"); ;//未结束冻结
-            lblTotalPersonalReturn.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]), MoneyType.WithDrawal).ToString("0.00"); ;//会员退款
-            lblTotalSuccessBack.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]), MoneyType.BackMoney).ToString("0.00"); ;//成功返利
+            lblBlockedBalances.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]),MoneyType.Freeze).ToString("0.00");//未结束冻结
+            lblTotalPersonalReturn.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]), MoneyType.WithDrawal).ToString("0.00");//会员退款
+            lblTotalSuccessBack.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]), MoneyType.BackMoney).ToString("0.00");//成功返利
             lblBalance.Text = UserMoney.GetAmountByMoneyType(int.Parse(Request["UserID"]), MoneyType.UsableMoney).ToString("0.00");//可用余额  
         }
     }
